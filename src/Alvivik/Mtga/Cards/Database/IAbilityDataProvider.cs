@@ -1,0 +1,18 @@
+using System.Collections.Generic;
+using GreClient.CardData;
+using UnityEngine.SocialPlatforms;
+
+namespace Alvivik.Mtga.Cards.Database
+{
+	/// <summary>
+	/// Both lookups take the same uint ability id.
+	/// </summary>
+	public interface IAbilityDataProvider
+	{
+		AbilityPrintingRecord GetAbilityRecordById(uint id);
+
+		AbilityPrintingData GetAbilityPrintingById(uint id);
+
+		IEnumerable<uint> GetAbilityIds();
+	}
+}

@@ -1,0 +1,24 @@
+using System.Collections.Generic;
+using DuelScene.DataModels.Battlefield;
+using UnityEngine;
+
+namespace Alvivik.Mtga.DuelScene.BattlefieldDynamic
+{
+	/// <summary>
+	/// TargetingWorkflow is 0; inserting keys shifts every later value.
+	/// </summary>
+	public enum DRSRowLayoutMarginKey
+	{
+		TargetingWorkflow,
+		CombatWorkflow,
+		PayXWorkflow,
+		Stack,
+		Command,
+		CommandWithButtons,
+		OpponentHasPet,
+		OpponentHasPetWithStack,
+		LocalPlayerHasPet,
+		LocalPlayerHasPetAndCommand,
+		LocalPlayerHasPetAndCommandButtons
+	}
+}

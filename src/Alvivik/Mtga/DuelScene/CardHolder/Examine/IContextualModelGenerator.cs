@@ -1,0 +1,22 @@
+using System.Collections.Generic;
+using GreClient.CardData;
+using Wizards.Mtga;
+using Wizards.Mtga.AssetManagement;
+using Wizards.Mtga.UX;
+using Alvivik.AssetHandling;
+using Alvivik.Mtga.Cards;
+using GreClient.Rules;
+using Alvivik.Mtga.DuelScene.Groups;
+using Alvivik.Mtga.Loc;
+using Alvivik.Mtgo.Gre.External.Messaging;
+
+namespace Alvivik.Mtga.DuelScene.CardHolder.Examine
+{
+	public interface IContextualModelGenerator
+	{
+		/// <summary>
+		/// Produces a read-only list of card models from one source model.
+		/// </summary>
+		IReadOnlyList<ICardDataAdapter> GenerateContextualModels(ICardDataAdapter source);
+	}
+}

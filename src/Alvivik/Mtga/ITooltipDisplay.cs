@@ -1,0 +1,14 @@
+using Code.Constants;
+using UnityEngine;
+using UnityEngine.Events;
+
+namespace Alvivik.Mtga
+{
+	public interface ITooltipDisplay
+	{
+		/// <summary>
+		/// properties is optional and is null when omitted.
+		/// </summary>
+		void DisplayTooltip(GameObject source, TooltipData data, TooltipProperties properties = null);
+	}
+}

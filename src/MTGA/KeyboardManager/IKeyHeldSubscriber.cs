@@ -1,0 +1,11 @@
+using UnityEngine;
+
+namespace MTGA.KeyboardManager;
+
+/// <summary>
+/// Unlike key down and key up, a held key passes a duration and no modifier state.
+/// </summary>
+public interface IKeyHeldSubscriber : IKeySubscriber
+{
+	bool HandleKeyHeld(KeyCode key, float holdDuration);
+}

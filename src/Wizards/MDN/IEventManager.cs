@@ -1,0 +1,7 @@
+namespace Wizards.MDN
+{
+  public interface IEventManager
+  {
+    EventContext GetEventContext(string internalEventName);
+  }
+}

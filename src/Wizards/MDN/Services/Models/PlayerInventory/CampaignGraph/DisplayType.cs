@@ -1,0 +1,11 @@
+namespace Wizards.MDN.Services.Models.PlayerInventory.CampaignGraph
+{
+  /// <summary>
+  /// EventPage is 0, so it is the default display type.
+  /// </summary>
+  public enum DisplayType
+  {
+    EventPage,
+    MatchNode
+  }
+}

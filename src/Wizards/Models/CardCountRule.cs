@@ -1,0 +1,12 @@
+namespace Wizards.Models
+{
+  /// <summary>
+  /// default(CardCountRule) is None, not Singleton.
+  /// </summary>
+  public enum CardCountRule
+  {
+    None,
+    Singleton,
+    UnrestrictedCardCounts
+  }
+}

@@ -1,0 +1,7 @@
+namespace Wizards.Mtga.Assets
+{
+  public interface IAssetFileValidationDetector
+  {
+    bool RequiresValidation(string filePath);
+  }
+}
