@@ -1,6 +1,4 @@
-using Code.Constants;
 using UnityEngine;
-using UnityEngine.Events;
 
 namespace Alvivik.Mtga
 {

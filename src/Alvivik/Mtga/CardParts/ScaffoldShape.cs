@@ -1,5 +1,4 @@
 using System;
-using Alvivik.Mtga.Cards.Shared;
 using Random = UnityEngine.Random;
 
 namespace Alvivik.Mtga.CardParts

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Pooling;
 using UnityEngine;
-using UnityEngine.Rendering;
 using Object = UnityEngine.Object;
 
 namespace Alvivik.Mtga.Cards

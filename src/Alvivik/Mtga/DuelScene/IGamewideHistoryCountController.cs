@@ -1,7 +1,6 @@
 using System;
 using GreClient.Rules;
 using UnityEngine;
-using UnityEngine.Pool;
 using UnityEngine.UI;
 
 namespace Alvivik.Mtga.DuelScene

@@ -1,8 +1,6 @@
 using AssetLookupTree;
 using Alvivik.Mtgo.Gre.External.Messaging;
 using GreClient.Rules;
-using Core.Meta.MainNavigation.AssetLookupTree.Payloads.Promise;
-using Core.Meta.MainNavigation.AssetLookupTree.Payloads.Reward;
 using GreClient.CardData;
 using Alvivik.Mtga.Cards;
 

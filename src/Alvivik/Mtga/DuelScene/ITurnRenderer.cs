@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Alvivik.Mtga.TimerViews;
 
 namespace Alvivik.Mtga.DuelScene
 {

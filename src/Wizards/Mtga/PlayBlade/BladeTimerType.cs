@@ -1,5 +1,3 @@
-using Alvivik.Mtga.DuelScene.Eliminator;
-using Alvivik.Mtga.Events.Models.RankedClass;
 
 namespace Wizards.Mtga.PlayBlade
 {

@@ -2,17 +2,11 @@ using System.Collections.Generic;
 using AssetLookupTree;
 using Google.Protobuf.Collections;
 using Newtonsoft.Json;
-using Wizards.Mtga.Cosmetics;
 using Wizards.Mtga.Decks;
-using Wizards.Mtga.Format;
 using Wizards.Mtga.FrontDoorModels;
 using Wizards.Mtga.Models;
-using Wizards.Mtga.Providers;
 using Wizards.Unification.Models.Deck;
 using Wizards.Unification.Models.PlayBlade;
-using Wizards.Unification.Models.PlayerInventory;
-using Alvivik.Mtga.DuelScene.Rematch;
-using Alvivik.Mtga.Events.Models.PlayerProgressionLiteFormat;
 using Alvivik.Mtga.Loc;
 
 namespace Wizards.Mtga.PlayBlade

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using GreClient.CardData;
-using UnityEngine.SocialPlatforms;
 
 namespace Alvivik.Mtga.Cards.Database
 {

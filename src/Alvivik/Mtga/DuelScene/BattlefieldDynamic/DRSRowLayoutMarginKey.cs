@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using DuelScene.DataModels.Battlefield;
 using UnityEngine;
 
 namespace Alvivik.Mtga.DuelScene.BattlefieldDynamic

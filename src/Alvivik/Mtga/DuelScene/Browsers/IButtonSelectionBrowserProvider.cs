@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using DuelScene.DataModels.Battlefield;
 using GreClient.CardData;
 using UnityEngine.UI;
 

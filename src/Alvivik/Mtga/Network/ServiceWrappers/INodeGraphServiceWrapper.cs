@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Wizards.Arena.Enums.CampaignGraph;
 using Wizards.Arena.Promises;
-using Wizards.Unification.Models;
 using Wizards.Unification.Models.Graph;
 
 namespace Alvivik.Mtga.Network.ServiceWrappers

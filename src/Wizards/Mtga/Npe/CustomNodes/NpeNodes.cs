@@ -1,10 +1,7 @@
 using System;
-using Core.Code.Npe;
 using GreClient.CardData;
 using GreClient.Rules;
 using UnityEngine;
-using UnityEngine.Events;
-using UnityEngine.Serialization;
 using Object = UnityEngine.Object;
 
 namespace Wizards.Mtga.Npe.CustomNodes

@@ -1,11 +1,4 @@
-using Core.Code.Network;
-using SharedClientCore.Backend.Service.Mercantile;
-using Wizards.Mtga.Client.Packages.Mercantile;
-using Wizards.Mtga.Models.SToreGroup;
-using Wizards.Mtga.Store;
-using Wizards.Mtga.Templates;
 using Alvivik.Mtga.Client.Models.Mercantile;
-using Alvivik.MtgoRequestHandling;
 using Alvivik.Mtgo.Gre.External.Messaging;
 
 namespace Alvivik.Mtga.Client.Models.Mercantile

@@ -1,12 +1,8 @@
 using System.Collections.Generic;
 using GreClient.CardData;
 using Wizards.Mtga;
-using Wizards.Mtga.AssetManagement;
-using Wizards.Mtga.UX;
-using Alvivik.AssetHandling;
 using Alvivik.Mtga.Cards;
 using GreClient.Rules;
-using Alvivik.Mtga.DuelScene.Groups;
 using Alvivik.Mtga.Loc;
 using Alvivik.Mtgo.Gre.External.Messaging;
 

@@ -1,0 +1,10 @@
+namespace Alvivik.Mtga.Cards.ArtCrops
+{
+	public class ArtCrop
+	{
+	}
+
+	public class ArtCropFormat
+	{
+	}
+}

@@ -1,0 +1,10 @@
+namespace Alvivik.Mtga.DRS
+{
+	public class DRSController
+	{
+	}
+
+	public class DRSLayout
+	{
+	}
+}

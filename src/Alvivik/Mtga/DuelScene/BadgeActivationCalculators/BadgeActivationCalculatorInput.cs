@@ -1,0 +1,6 @@
+namespace Alvivik.Mtga.DuelScene.BadgeActivationCalculators
+{
+	public class BadgeActivationCalculatorInput
+	{
+	}
+}

@@ -1,0 +1,18 @@
+namespace Alvivik.Mtga.DuelScene.Browsers
+{
+	public class ButtonStateData
+	{
+	}
+
+	public interface IBrowser
+	{
+	}
+
+	public interface IDuelSceneBrowserProvider
+	{
+	}
+
+	public interface IBrowserHeaderProvider
+	{
+	}
+}

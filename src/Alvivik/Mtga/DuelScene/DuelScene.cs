@@ -1,0 +1,14 @@
+namespace Alvivik.Mtga.DuelScene
+{
+	public interface ICardHolder
+	{
+	}
+
+	public enum CardHolderType
+	{
+	}
+
+	public class DuelScene_CDC
+	{
+	}
+}

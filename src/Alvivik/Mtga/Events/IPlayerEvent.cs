@@ -1,0 +1,6 @@
+namespace Alvivik.Mtga.Events
+{
+	public interface IPlayerEvent
+	{
+	}
+}

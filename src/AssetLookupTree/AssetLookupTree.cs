@@ -1,0 +1,10 @@
+namespace AssetLookupTree
+{
+	public class AssetLookupTree<T>
+	{
+	}
+
+	public interface IPayload
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace AssetLookupTree.Blackboard
+{
+	public interface IBlackboard
+	{
+	}
+}

@@ -1,0 +1,14 @@
+namespace Core.Meta.Quests
+{
+	public class Client_QuestData
+	{
+	}
+
+	public class RewardScheduleIntermediate
+	{
+	}
+
+	public class PlayerProgressDailyWeekly
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Core.Shared.Code.DebugTools
+{
+	public interface IConnectionHistory
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace EventPage.CampaignGraph
+{
+	public class EventModule
+	{
+	}
+}

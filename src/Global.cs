@@ -1,0 +1,15 @@
+public class CardTextColorSettings
+{
+}
+
+public class GameManager
+{
+}
+
+public enum GREPlayerNum
+{
+}
+
+public class CardData
+{
+}

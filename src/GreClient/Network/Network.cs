@@ -1,0 +1,10 @@
+namespace GreClient.Network
+{
+	public class MatchResult
+	{
+	}
+
+	public class MatchConfigurator
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace GreClient.Rules.Notifications
+{
+	public class ClientUpdateBase
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace GreClient.Settings
+{
+	public class GameplaySettings
+	{
+	}
+}

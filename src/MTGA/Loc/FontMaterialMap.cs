@@ -1,0 +1,6 @@
+namespace MTGA.Loc
+{
+	public class FontMaterialMap
+	{
+	}
+}

@@ -1,0 +1,10 @@
+namespace Wizards.Arena.Client.Logging
+{
+	public class LoggingConfig
+	{
+	}
+
+	public interface ILogger
+	{
+	}
+}

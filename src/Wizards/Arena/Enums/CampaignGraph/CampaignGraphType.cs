@@ -1,0 +1,6 @@
+namespace Wizards.Arena.Enums.CampaignGraph
+{
+	public enum CampaignGraphType
+	{
+	}
+}

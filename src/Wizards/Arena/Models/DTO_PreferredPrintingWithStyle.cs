@@ -1,0 +1,6 @@
+namespace Wizards.Arena.Models
+{
+	public class DTO_PreferredPrintingWithStyle
+	{
+	}
+}

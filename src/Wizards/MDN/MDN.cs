@@ -1,0 +1,10 @@
+namespace Wizards.MDN
+{
+	public class JumpStartSelection
+	{
+	}
+
+	public class EventContext
+	{
+	}
+}

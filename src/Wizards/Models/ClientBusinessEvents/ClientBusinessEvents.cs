@@ -1,0 +1,10 @@
+namespace Wizards.Models.ClientBusinessEvents
+{
+	public enum ClientBusinessEventType
+	{
+	}
+
+	public interface IClientBusinessEventReq
+	{
+	}
+}

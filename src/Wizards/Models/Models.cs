@@ -1,0 +1,18 @@
+namespace Wizards.Models
+{
+	public class CosmeticsClient
+	{
+	}
+
+	public class DTO_PreferredCosmetics
+	{
+	}
+
+	public class GetFormatsData
+	{
+	}
+
+	public class SystemMessage
+	{
+	}
+}

@@ -1,0 +1,10 @@
+namespace Wizards.Models.Renewal
+{
+	public class DTO_CurrentRenewalResponse
+	{
+	}
+
+	public class DTO_RedeemRenewalRewardsResponse
+	{
+	}
+}

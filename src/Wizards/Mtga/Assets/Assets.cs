@@ -1,0 +1,14 @@
+namespace Wizards.Mtga.Assets
+{
+	public class AssetFileInfo
+	{
+	}
+
+	public enum AssetPriority
+	{
+	}
+
+	public class AssetBundleProvisionProgress
+	{
+	}
+}

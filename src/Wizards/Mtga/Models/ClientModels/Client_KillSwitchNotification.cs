@@ -1,0 +1,6 @@
+namespace Wizards.Mtga.Models.ClientModels
+{
+	public class Client_KillSwitchNotification
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Wizards.Mtga.Notifications
+{
+	public class AccountInformation
+	{
+	}
+}

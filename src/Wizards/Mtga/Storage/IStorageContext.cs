@@ -1,0 +1,6 @@
+namespace Wizards.Mtga.Storage
+{
+	public interface IStorageContext
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Wizards.Unification.Models.Deck
+{
+	public enum DeckActionType
+	{
+	}
+}

@@ -1,0 +1,10 @@
+namespace Wizards.Unification.Models.FrontDoor
+{
+	public class StaticContentResponse
+	{
+	}
+
+	public enum ECmdType
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Wizards.Unification.Models.NetDeck
+{
+	public class DTO_NetDeckFolder
+	{
+	}
+}
