@@ -34,10 +34,6 @@ namespace Alvivik.Mtgo.Gre.External.Messaging
 		}
 	}
 
-	public class ClientToGREMessage
-	{
-	}
-
 	public enum CardType
 	{
 	}
