@@ -43,6 +43,7 @@ namespace CardClient.Tests
 			Assert.Equal(CardArtSize.Normal, frame.ExtractArtSize());
 			Assert.Empty(frame.ExtractColorsOfFrame());
 			Assert.Empty(frame.ExtractPinlineColors());
+			Assert.Empty(default(FrameDetails).ExtractPinlineColors());
 		}
 
 		[Fact]

@@ -169,7 +169,7 @@ namespace Alvivik.Mtga.Cards.Database
 		/// Maps each character on its own, so "WU" gives White then Blue; unknown characters are
 		/// dropped and duplicates are kept, so "WZ" yields White twice.
 		/// </summary>
-		public IEnumerable<CardColor> ExtractPinlineColors() => ColorOfPinline.SelectMany(ExtractCardColor);
+		public IEnumerable<CardColor> ExtractPinlineColors() => (ColorOfPinline ?? string.Empty).SelectMany(ExtractCardColor);
 
 		internal static IEnumerable<CardColor> ExtractCardColor(char c)
 		{
